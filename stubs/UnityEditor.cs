@@ -14,10 +14,9 @@ public class Editor : UnityEngine.Object
 
 public static class EditorUtility
 {
-    // True when the line typed next is the ok label.
     public static bool DisplayDialog(string title, string message, string ok, string cancel)
     {
-        Console.WriteLine(message);
+        Console.WriteLine(message + " " + ok + "/" + cancel);
         return Console.ReadLine() == ok;
     }
 }
